@@ -48,7 +48,7 @@ namespace Soomla.Traceback.Integrations {
         /// The version of the integration.
         /// </summary>
         /// <returns>The integration's version.</returns>
-        public override string GetIntegrationVersion() {                   // returns the integration version as a string.
+        public override string GetIntegrationVersion() {
             return "3.0.1";
         }
 
